@@ -1,3 +1,4 @@
+using Sage.Data.CRE.Interfaces;
 namespace Sage.Data.CRE.GeneralLedger {
 public partial class StoredProcedures  {
 	[StoredProcedureTableNameAttribute("GLM_MASTER_FISCAL_CONTROLS")]

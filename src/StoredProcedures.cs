@@ -7,7 +7,7 @@ namespace Sage.Data.CRE.GeneralLedger
   using Sage.Data.CRE.Interfaces;
 
   /// Stored Procedures...
-  public class StoredProcedures
+  public partial class StoredProcedures
   {
     [StoredProcedureCallAttribute("call tspath://shared/Sage.Data.CRE.GeneralLedger.StoredProcedures.dll;Sage.Data.CRE.GeneralLedger.StoredProcedures;spAllCompanies_UPDATE [!String:PAPRFX:Default:@PAPRFX], [!String:PAPRFX:Original:@Original_PAPRFX], [!String:PADESC:Default:@PADESC], [!String:PADESC:Original:@Original_PADESC], [!Int16:PAFISC:Default:@PAFISC], [!Int16:PAFISC:Original:@Original_PAFISC], [!String:PAADDR1:Default:@PAADDR1], [!String:PAADDR1:Original:@Original_PAADDR1], [!String:PAADDR2:Default:@PAADDR2], [!String:PAADDR2:Original:@Original_PAADDR2], [!String:PACITY:Default:@PACITY], [!String:PACITY:Original:@Original_PACITY], [!String:PASTATE:Default:@PASTATE], [!String:PASTATE:Original:@Original_PASTATE], [!String:PAZIP:Default:@PAZIP], [!String:PAZIP:Original:@Original_PAZIP], [!String:PAPHONE:Default:@PAPHONE], [!String:PAPHONE:Original:@Original_PAPHONE], [!DateTime:PAPDATE:Default:@PAPDATE], [!DateTime:PAPDATE:Original:@Original_PAPDATE], [!DateTime:PAFDATE:Default:@PAFDATE], [!DateTime:PAFDATE:Original:@Original_PAFDATE], [!String:PAFEDID:Default:@PAFEDID], [!String:PAFEDID:Original:@Original_PAFEDID], [!String:PAABN:Default:@PAABN], [!String:PAABN:Original:@Original_PAABN], [!Int16:PABLLVL:Default:@PABLLVL], [!Int16:PABLLVL:Original:@Original_PABLLVL], [!Boolean:PASUSP:Default:@PASUSP], [!Boolean:PASUSP:Original:@Original_PASUSP]")]
     [StoredProcedureAliasInformationAttribute( 

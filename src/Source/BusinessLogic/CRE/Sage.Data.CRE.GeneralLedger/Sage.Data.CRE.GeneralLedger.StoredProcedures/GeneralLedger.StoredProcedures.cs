@@ -3,7 +3,6 @@ using System.Data;
 using System.Collections.Specialized;
 using System.Collections;
 using Sage.WeldaFen.CodeSpace;
-using Sage.WeldaFen.DataSpace;
 using Sage.Data.CRE.Interfaces;
 namespace Sage.Data.CRE.GeneralLedger
 {
@@ -18,7 +17,7 @@ namespace Sage.Data.CRE.GeneralLedger
 		{
 			if( dbconnection == null )
 			{
-				throw new Sage.WeldaFen.DataSpace.StoredProcedureException("Bad Connection");
+				throw new StoredProcedureException("Bad Connection");
 			}
 			DataSet __resultDS= new DataSet() ;
 			StringCollection showFields = new StringCollection();
@@ -27,7 +26,7 @@ namespace Sage.Data.CRE.GeneralLedger
 			Hashtable queryHintCollection = new Hashtable();
 			recordsaffected=0 ;
 			DataTable __resultDT;
-			__resultDT= dbconnection.ExecuteScan("CTL_TS_SECTIONS"," FLDCODE = 9   AND   CSLEN > 0   AND   SECTION > 0   AND   SECTION < 4 ",indexHintCollection,indexValueCollection,showFields,queryHintCollection,Sage.WeldaFen.DataSpace.LockAction.LKF_NOLOCK,"");
+			__resultDT= dbconnection.ExecuteScan("CTL_TS_SECTIONS"," FLDCODE = 9   AND   CSLEN > 0   AND   SECTION > 0   AND   SECTION < 4 ",indexHintCollection,indexValueCollection,showFields,queryHintCollection,LockAction.NoLock,"");
 			__resultDS.Tables.Add (__resultDT);
 			if (__resultDT!=null )
 			{
@@ -49,7 +48,7 @@ namespace Sage.Data.CRE.GeneralLedger
 		{
 			if( dbconnection == null )
 			{
-				throw new Sage.WeldaFen.DataSpace.StoredProcedureException("Bad Connection");
+				throw new StoredProcedureException("Bad Connection");
 			}
 			DataSet __resultDS= new DataSet() ;
 			StringCollection showFields = new StringCollection();
@@ -60,7 +59,7 @@ namespace Sage.Data.CRE.GeneralLedger
 			Hashtable queryHintCollection = new Hashtable();
 			recordsaffected=0 ;
 			DataTable __resultDT;
-			__resultDT= dbconnection.ExecuteScan("GLM_MASTER_ACCOUNT_PREFIX_A"," PAPRFX <> __paramexcludedSuspensePrefix ",indexHintCollection,indexValueCollection,showFields,queryHintCollection,Sage.WeldaFen.DataSpace.LockAction.LKF_NOLOCK,"");
+			__resultDT= dbconnection.ExecuteScan("GLM_MASTER_ACCOUNT_PREFIX_A"," PAPRFX <> __paramexcludedSuspensePrefix ",indexHintCollection,indexValueCollection,showFields,queryHintCollection,LockAction.NoLock,"");
 			__resultDS.Tables.Add (__resultDT);
 			if (__resultDT!=null )
 			{
@@ -82,7 +81,7 @@ namespace Sage.Data.CRE.GeneralLedger
 		{
 			if( dbconnection == null )
 			{
-				throw new Sage.WeldaFen.DataSpace.StoredProcedureException("Bad Connection");
+				throw new StoredProcedureException("Bad Connection");
 			}
 			DataSet __resultDS= new DataSet() ;
 			StringCollection showFields = new StringCollection();
@@ -109,7 +108,7 @@ namespace Sage.Data.CRE.GeneralLedger
 		{
 			if( dbconnection == null )
 			{
-				throw new Sage.WeldaFen.DataSpace.StoredProcedureException("Bad Connection");
+				throw new StoredProcedureException("Bad Connection");
 			}
 			DataSet __resultDS= new DataSet() ;
 			StringCollection showFields = new StringCollection();
@@ -120,7 +119,7 @@ namespace Sage.Data.CRE.GeneralLedger
 			Hashtable queryHintCollection = new Hashtable();
 			recordsaffected=0 ;
 			DataTable __resultDT;
-			__resultDT= dbconnection.ExecuteScan("GLM_MASTER_BASE_ACCOUNT"," BSBASE = __parambaseAccountId ",indexHintCollection,indexValueCollection,showFields,queryHintCollection,Sage.WeldaFen.DataSpace.LockAction.LKF_NOLOCK,"");
+			__resultDT= dbconnection.ExecuteScan("GLM_MASTER_BASE_ACCOUNT"," BSBASE = __parambaseAccountId ",indexHintCollection,indexValueCollection,showFields,queryHintCollection,LockAction.NoLock,"");
 			__resultDS.Tables.Add (__resultDT);
 			if (__resultDT!=null )
 			{
@@ -141,7 +140,7 @@ namespace Sage.Data.CRE.GeneralLedger
 		{
 			if( dbconnection == null )
 			{
-				throw new Sage.WeldaFen.DataSpace.StoredProcedureException("Bad Connection");
+				throw new StoredProcedureException("Bad Connection");
 			}
 			DataSet __resultDS= new DataSet() ;
 			StringCollection showFields = new StringCollection();
@@ -152,7 +151,7 @@ namespace Sage.Data.CRE.GeneralLedger
 			Hashtable queryHintCollection = new Hashtable();
 			recordsaffected=0 ;
 			DataTable __resultDT;
-			__resultDT= dbconnection.ExecuteScan("GLM_MASTER_ACCOUNT_PREFIX_AB"," PBPRFX = __paramdivisionId ",indexHintCollection,indexValueCollection,showFields,queryHintCollection,Sage.WeldaFen.DataSpace.LockAction.LKF_NOLOCK,"");
+			__resultDT= dbconnection.ExecuteScan("GLM_MASTER_ACCOUNT_PREFIX_AB"," PBPRFX = __paramdivisionId ",indexHintCollection,indexValueCollection,showFields,queryHintCollection,LockAction.NoLock,"");
 			__resultDS.Tables.Add (__resultDT);
 			if (__resultDT!=null )
 			{
@@ -173,7 +172,7 @@ namespace Sage.Data.CRE.GeneralLedger
 		{
 			if( dbconnection == null )
 			{
-				throw new Sage.WeldaFen.DataSpace.StoredProcedureException("Bad Connection");
+				throw new StoredProcedureException("Bad Connection");
 			}
 			DataSet __resultDS= new DataSet() ;
 			StringCollection showFields = new StringCollection();
@@ -184,7 +183,7 @@ namespace Sage.Data.CRE.GeneralLedger
 			Hashtable queryHintCollection = new Hashtable();
 			recordsaffected=0 ;
 			DataTable __resultDT;
-			__resultDT= dbconnection.ExecuteScan("GLM_MASTER_ACCOUNT_PREFIX_A"," PAPRFX = __paramcompanyId ",indexHintCollection,indexValueCollection,showFields,queryHintCollection,Sage.WeldaFen.DataSpace.LockAction.LKF_NOLOCK,"");
+			__resultDT= dbconnection.ExecuteScan("GLM_MASTER_ACCOUNT_PREFIX_A"," PAPRFX = __paramcompanyId ",indexHintCollection,indexValueCollection,showFields,queryHintCollection,LockAction.NoLock,"");
 			__resultDS.Tables.Add (__resultDT);
 			if (__resultDT!=null )
 			{
@@ -205,7 +204,7 @@ namespace Sage.Data.CRE.GeneralLedger
 		{
 			if( dbconnection == null )
 			{
-				throw new Sage.WeldaFen.DataSpace.StoredProcedureException("Bad Connection");
+				throw new StoredProcedureException("Bad Connection");
 			}
 			DataSet __resultDS= new DataSet() ;
 			StringCollection showFields = new StringCollection();
@@ -215,7 +214,7 @@ namespace Sage.Data.CRE.GeneralLedger
 			Hashtable queryHintCollection = new Hashtable();
 			recordsaffected=0 ;
 			DataTable __resultDT;
-			__resultDT= dbconnection.ExecuteScan("GLM_MASTER_FISCAL_CONTROLS"," U13PA = True ",indexHintCollection,indexValueCollection,showFields,queryHintCollection,Sage.WeldaFen.DataSpace.LockAction.LKF_NOLOCK,"");
+			__resultDT= dbconnection.ExecuteScan("GLM_MASTER_FISCAL_CONTROLS"," U13PA = True ",indexHintCollection,indexValueCollection,showFields,queryHintCollection,LockAction.NoLock,"");
 			__resultDS.Tables.Add (__resultDT);
 			if (__resultDT!=null )
 			{
@@ -236,7 +235,7 @@ namespace Sage.Data.CRE.GeneralLedger
 		{
 			if( dbconnection == null )
 			{
-				throw new Sage.WeldaFen.DataSpace.StoredProcedureException("Bad Connection");
+				throw new StoredProcedureException("Bad Connection");
 			}
 			DataSet __resultDS= new DataSet() ;
 			StringCollection showFields = new StringCollection();
@@ -246,7 +245,7 @@ namespace Sage.Data.CRE.GeneralLedger
 			Hashtable queryHintCollection = new Hashtable();
 			recordsaffected=0 ;
 			DataTable __resultDT;
-			__resultDT= dbconnection.ExecuteScan("GLM_MASTER_ACCOUNT_PREFIX_A"," PAU13PA = True ",indexHintCollection,indexValueCollection,showFields,queryHintCollection,Sage.WeldaFen.DataSpace.LockAction.LKF_NOLOCK,"");
+			__resultDT= dbconnection.ExecuteScan("GLM_MASTER_ACCOUNT_PREFIX_A"," PAU13PA = True ",indexHintCollection,indexValueCollection,showFields,queryHintCollection,LockAction.NoLock,"");
 			__resultDS.Tables.Add (__resultDT);
 			if (__resultDT!=null )
 			{
@@ -267,7 +266,7 @@ namespace Sage.Data.CRE.GeneralLedger
 		{
 			if( dbconnection == null )
 			{
-				throw new Sage.WeldaFen.DataSpace.StoredProcedureException("Bad Connection");
+				throw new StoredProcedureException("Bad Connection");
 			}
 			DataSet __resultDS= new DataSet() ;
 			StringCollection showFields = new StringCollection();
@@ -277,7 +276,7 @@ namespace Sage.Data.CRE.GeneralLedger
 			Hashtable queryHintCollection = new Hashtable();
 			recordsaffected=0 ;
 			DataTable __resultDT;
-			__resultDT= dbconnection.ExecuteScan("GLM_MASTER_ACCOUNT_PREFIX_AB"," PBU13PA = True ",indexHintCollection,indexValueCollection,showFields,queryHintCollection,Sage.WeldaFen.DataSpace.LockAction.LKF_NOLOCK,"");
+			__resultDT= dbconnection.ExecuteScan("GLM_MASTER_ACCOUNT_PREFIX_AB"," PBU13PA = True ",indexHintCollection,indexValueCollection,showFields,queryHintCollection,LockAction.NoLock,"");
 			__resultDS.Tables.Add (__resultDT);
 			if (__resultDT!=null )
 			{
@@ -299,7 +298,7 @@ namespace Sage.Data.CRE.GeneralLedger
 		{
 			if( dbconnection == null )
 			{
-				throw new Sage.WeldaFen.DataSpace.StoredProcedureException("Bad Connection");
+				throw new StoredProcedureException("Bad Connection");
 			}
 			DataSet __resultDS= new DataSet() ;
 			StringCollection showFields = new StringCollection();
@@ -309,7 +308,7 @@ namespace Sage.Data.CRE.GeneralLedger
 			Hashtable queryHintCollection = new Hashtable();
 			recordsaffected=0 ;
 			DataTable __resultDT;
-			__resultDT= dbconnection.ExecuteScan("GLM_MASTER_ACCOUNT_PREFIX_ABC"," PCU13PA = True ",indexHintCollection,indexValueCollection,showFields,queryHintCollection,Sage.WeldaFen.DataSpace.LockAction.LKF_NOLOCK,"");
+			__resultDT= dbconnection.ExecuteScan("GLM_MASTER_ACCOUNT_PREFIX_ABC"," PCU13PA = True ",indexHintCollection,indexValueCollection,showFields,queryHintCollection,LockAction.NoLock,"");
 			__resultDS.Tables.Add (__resultDT);
 			if (__resultDT!=null )
 			{
@@ -331,7 +330,7 @@ namespace Sage.Data.CRE.GeneralLedger
 		{
 			if( dbconnection == null )
 			{
-				throw new Sage.WeldaFen.DataSpace.StoredProcedureException("Bad Connection");
+				throw new StoredProcedureException("Bad Connection");
 			}
 			DataSet __resultDS= new DataSet() ;
 			StringCollection showFields = new StringCollection();
@@ -340,7 +339,7 @@ namespace Sage.Data.CRE.GeneralLedger
 			Hashtable queryHintCollection = new Hashtable();
 			recordsaffected=0 ;
 			DataTable __resultDT;
-			__resultDT= dbconnection.ExecuteScan("GLM_MASTER_ACCOUNT_FORMAT","",indexHintCollection,indexValueCollection,showFields,queryHintCollection,Sage.WeldaFen.DataSpace.LockAction.LKF_NOLOCK,"");
+			__resultDT= dbconnection.ExecuteScan("GLM_MASTER_ACCOUNT_FORMAT","",indexHintCollection,indexValueCollection,showFields,queryHintCollection,LockAction.NoLock,"");
 			__resultDS.Tables.Add (__resultDT);
 			if (__resultDT!=null )
 			{
@@ -359,7 +358,7 @@ namespace Sage.Data.CRE.GeneralLedger
 		{
 			if( dbconnection == null )
 			{
-				throw new Sage.WeldaFen.DataSpace.StoredProcedureException("Bad Connection");
+				throw new StoredProcedureException("Bad Connection");
 			}
 			recordsaffected=0 ;
 			Hashtable fv = new Hashtable();
@@ -377,7 +376,7 @@ namespace Sage.Data.CRE.GeneralLedger
 			indexValueCollection.Add("__paramBSLEN",__paramBSLEN);
 			indexValueCollection.Add("__paramSUFLEN",__paramSUFLEN);
 			DataTable __resultDT= new DataTable();
-			dbconnection.ExecuteNonQuery("GLM_MASTER_ACCOUNT_FORMAT","",indexValueCollection,fv,Sage.WeldaFen.DataSpace.QueryType.UPDATE,__resultDT,out recordsaffected);
+			dbconnection.ExecuteNonQuery("GLM_MASTER_ACCOUNT_FORMAT","",indexValueCollection,fv,QueryType.UPDATE,__resultDT,out recordsaffected);
 			if (__resultDT!=null && __resultDT.Columns.Count>0)
 			{
 				return __resultDT;
@@ -394,7 +393,7 @@ namespace Sage.Data.CRE.GeneralLedger
 		{
 			if( dbconnection == null )
 			{
-				throw new Sage.WeldaFen.DataSpace.StoredProcedureException("Bad Connection");
+				throw new StoredProcedureException("Bad Connection");
 			}
 			DataSet __resultDS= new DataSet() ;
 			StringCollection showFields = new StringCollection();
@@ -432,7 +431,7 @@ namespace Sage.Data.CRE.GeneralLedger
 			Hashtable queryHintCollection = new Hashtable();
 			recordsaffected=0 ;
 			DataTable __resultDT;
-			__resultDT= dbconnection.ExecuteScan("GLM_MASTER_FISCAL_CONTROLS","",indexHintCollection,indexValueCollection,showFields,queryHintCollection,Sage.WeldaFen.DataSpace.LockAction.LKF_NOLOCK,"");
+			__resultDT= dbconnection.ExecuteScan("GLM_MASTER_FISCAL_CONTROLS","",indexHintCollection,indexValueCollection,showFields,queryHintCollection,LockAction.NoLock,"");
 			__resultDS.Tables.Add (__resultDT);
 			if (__resultDT!=null )
 			{

@@ -13,7 +13,7 @@ namespace Sage.Data.CRE.GeneralLedger
 	/// <summary>
 	/// A Wrapper class for calling the stored procedures
 	/// </summary>
-	public class StoredProcedures
+	public partial class StoredProcedures
 	{
 	
 
