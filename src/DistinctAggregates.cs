@@ -20,6 +20,7 @@ namespace Sage.WeldaFen.CodeSpace
 					DataTable sourceTable = (DataTable)dataSet.Tables[0];
 
 					Hashtable htSave = new Hashtable();
+					ArrayList distinctRows = new ArrayList();
 
 					foreach(DataRow Row in sourceTable.Rows)
 					{
@@ -35,6 +36,7 @@ namespace Sage.WeldaFen.CodeSpace
 						if (!htSave.Contains(sHashBuffer))
 						{
 							htSave.Add(sHashBuffer, Row);
+							distinctRows.Add(Row);
 						}
 					}
 				
@@ -42,7 +44,7 @@ namespace Sage.WeldaFen.CodeSpace
 					DataTable targetTable = new DataTable(sourceTable.TableName);
 					targetTable = sourceTable.Clone();
 
-					foreach(DataRow Row in htSave.Values)
+					foreach(DataRow Row in distinctRows)
 					{
 						targetTable.Rows.Add(Row.ItemArray);
 					}
@@ -93,14 +95,23 @@ namespace Sage.WeldaFen.CodeSpace
 			if( dataTable.Rows.Count != 0 )
 			{
 				double currentVal = 0.0;
+				int valueCount = 0;
 				foreach( DataRow dataRow in dataTable.Rows )
 				{
+					if( dataRow.IsNull(fieldName) )
+					{
+						continue;
+					}
 					currentVal = (double)Convert.ChangeType(dataRow[fieldName],typeof(double));
 					
 					avg = avg + currentVal;
+					valueCount++;
 				}
 
-				avg = avg / dataTable.Rows.Count;
+				if( valueCount != 0 )
+				{
+					avg = avg / valueCount;
+				}
 			}
 
 			UpdateDataSetWithValue(dataSet, "AVG_RESULTS", typeof(double), avg);
@@ -135,6 +146,10 @@ namespace Sage.WeldaFen.CodeSpace
 			double currentVal = 0.0;
 			foreach( DataRow dataRow in dataTable.Rows )
 			{
+				if( dataRow.IsNull(fieldName) )
+				{
+					continue;
+				}
 				currentVal = (double)Convert.ChangeType(dataRow[fieldName],typeof(double));
 
 				sum = sum + currentVal;
@@ -180,7 +195,10 @@ namespace Sage.WeldaFen.CodeSpace
 
 			foreach( DataRow dataRow in dataTable.Rows)
 			{
-				list.Add(dataRow[selectField]);
+				if( !dataRow.IsNull(selectField) )
+				{
+					list.Add(dataRow[selectField]);
+				}
 			}
 
 			list.Sort();
@@ -217,7 +235,10 @@ namespace Sage.WeldaFen.CodeSpace
 
 			foreach( DataRow dataRow in dataTable.Rows)
 			{
-				list.Add(dataRow[selectField]);
+				if( !dataRow.IsNull(selectField) )
+				{
+					list.Add(dataRow[selectField]);
+				}
 			}
 
 			list.Sort();
@@ -249,6 +270,7 @@ namespace Sage.WeldaFen.CodeSpace
 			bool isNumber = false;
 
 			if( t == typeof(System.Double)
+				|| t == typeof(System.Decimal)
 				|| t == typeof(System.UInt32)
 				|| t == typeof(System.Int32)
 				|| t == typeof(System.UInt16)

@@ -6,6 +6,7 @@ namespace Sage.Data.CRE.GeneralLedger.Tests
 	using System.IO;
 	using Sage.Data.CRE.Interfaces;
 	using Sage.Data.CRE.GeneralLedger.Example;
+	using Sage.WeldaFen.CodeSpace;
 	using Xunit;
 
 	/// Each job of the General Ledger procedures as the host calls them: a data bridge on a master file that spCreateGLM made.
@@ -285,6 +286,49 @@ namespace Sage.Data.CRE.GeneralLedger.Tests
 			UpdatePeriodInfo(bridge, true, true, out recordsaffected);
 			Assert.Equal(0, recordsaffected);
 			Assert.Equal(0L, StoredProcedures.spPrefixABFiscalEntityPeriodInfo(bridge, out recordsaffected).Tables[0].Rows[0]["PBPCL1"]);
+		}
+
+		[Fact]
+		public void TheAggregatesTakeDecimalsAndSkipNulls()
+		{
+			Assert.Equal(3.75, Aggregate(delegate(DataSet amounts) { Aggregates.SUM(amounts, "AMOUNT"); }));
+			Assert.Equal(1.875, Aggregate(delegate(DataSet amounts) { Aggregates.AVG(amounts, "AMOUNT"); }));
+			Assert.Equal(1, Aggregate(delegate(DataSet amounts) { Aggregates.MIN(amounts, "PERIOD"); }));
+			Assert.Equal(3, Aggregate(delegate(DataSet amounts) { Aggregates.MAX(amounts, "PERIOD"); }));
+		}
+
+		[Fact]
+		public void DistinctKeepsTheOrderOfTheRows()
+		{
+			DataSet journals = new DataSet();
+			journals.Tables.Add(new DataTable());
+			journals.Tables[0].Columns.Add("JABBR", typeof(string));
+			string[] abbreviations = { "GJ", "CR", "CD", "GJ", "PJ", "SJ", "AP", "AR", "CR", "PR", "FA" };
+			foreach (string abbreviation in abbreviations)
+			{
+				journals.Tables[0].Rows.Add(abbreviation);
+			}
+			DataTable distinct = Distinct.ApplyDistinct(journals).Tables[0];
+			string listed = "";
+			foreach (DataRow row in distinct.Rows)
+			{
+				listed += row["JABBR"] + " ";
+			}
+			Assert.Equal("GJ CR CD PJ SJ AP AR PR FA ", listed);
+		}
+
+		/// The one value that an aggregate leaves of two amounts with their periods and a row that holds neither.
+		private static object Aggregate(Action<DataSet> aggregate)
+		{
+			DataSet amounts = new DataSet();
+			amounts.Tables.Add(new DataTable());
+			amounts.Tables[0].Columns.Add("AMOUNT", typeof(decimal));
+			amounts.Tables[0].Columns.Add("PERIOD", typeof(int));
+			amounts.Tables[0].Rows.Add(1.5m, 3);
+			amounts.Tables[0].Rows.Add(DBNull.Value, DBNull.Value);
+			amounts.Tables[0].Rows.Add(2.25m, 1);
+			aggregate(amounts);
+			return amounts.Tables[0].Rows[0][0];
 		}
 
 		private static DataBridge NewMasterFile()
