@@ -4,7 +4,7 @@ using System.Collections;
 using System.Data;
 using System.Data.SqlTypes;
 #endregion
-namespace Sage.WeldaFen.CodeSpace
+namespace Sage.Data.CRE.GeneralLedger
 {
 	internal class Distinct
 	{

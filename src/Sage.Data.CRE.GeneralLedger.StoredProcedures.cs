@@ -182,7 +182,7 @@ public partial class StoredProcedures  {
 			DS.Tables[0].DefaultView.Sort = "";
 			recordsaffected = DS.Tables[0].Rows.Count;
 		}
-		Sage.WeldaFen.CodeSpace.Aggregates.COUNT(DS);
+		Aggregates.COUNT(DS);
 		return DS;
 	}
 
@@ -240,7 +240,7 @@ public partial class StoredProcedures  {
 			DS.Tables[0].DefaultView.Sort = "";
 			recordsaffected = DS.Tables[0].Rows.Count;
 		}
-		Sage.WeldaFen.CodeSpace.Aggregates.COUNT(DS);
+		Aggregates.COUNT(DS);
 		return DS;
 	}
 

@@ -6,7 +6,6 @@ namespace Sage.Data.CRE.GeneralLedger.Tests
 	using System.IO;
 	using Sage.Data.CRE.Interfaces;
 	using Sage.Data.CRE.GeneralLedger.Example;
-	using Sage.WeldaFen.CodeSpace;
 	using Xunit;
 
 	/// Each job of the General Ledger procedures as the host calls them: a data bridge on a master file that spCreateGLM made.

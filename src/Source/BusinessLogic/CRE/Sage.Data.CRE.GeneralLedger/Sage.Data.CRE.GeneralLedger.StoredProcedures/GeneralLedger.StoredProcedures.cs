@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Collections.Specialized;
 using System.Collections;
-using Sage.WeldaFen.CodeSpace;
 using Sage.Data.CRE.Interfaces;
 namespace Sage.Data.CRE.GeneralLedger
 {
