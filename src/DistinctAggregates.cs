@@ -17,7 +17,7 @@ namespace Sage.Data.CRE.GeneralLedger
 			{
 				try
 				{
-					DataTable sourceTable = (DataTable)dataSet.Tables[0];
+					DataTable sourceTable = dataSet.Tables[0];
 
 					Hashtable htSave = new Hashtable();
 					ArrayList distinctRows = new ArrayList();
@@ -41,8 +41,7 @@ namespace Sage.Data.CRE.GeneralLedger
 					}
 				
 					// Create a new data table with only distinct
-					DataTable targetTable = new DataTable(sourceTable.TableName);
-					targetTable = sourceTable.Clone();
+					DataTable targetTable = sourceTable.Clone();
 
 					foreach(DataRow Row in distinctRows)
 					{
