@@ -8,8 +8,6 @@ namespace Sage.Data.CRE.GeneralLedger
 {
     public partial class StoredProcedures
     {
-        #region Code in directory
-
         #region spPrefixABFiscalEntityPeriodInfo
 
         [StoredProcedureColumns(new string[]{
@@ -205,8 +203,6 @@ namespace Sage.Data.CRE.GeneralLedger
 			
             return dsResult;
         }
-
-        #endregion
 
         #endregion
     }
